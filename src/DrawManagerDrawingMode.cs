@@ -1,0 +1,8 @@
+using GameManagerComponents;
+using UnityEngine;
+
+public enum DrawManagerDrawingMode {
+	GoldenBalls,
+	DailyReward,
+	Normal
+}

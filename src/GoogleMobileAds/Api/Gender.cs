@@ -1,0 +1,12 @@
+namespace GoogleMobileAds.Api
+{
+    /// <summary>
+    /// Gender information.
+    /// </summary>
+    public enum Gender
+    {
+        Unknown,
+        Male,
+        Female
+    };
+}

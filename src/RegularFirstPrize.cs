@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using CommonDataClasses;
+using LogicTable;
+using UnityEngine;
+
+public partial class RegularFirstPrize
+{
+    /// <summary>
+    /// Shared static table, empty here; lookups for absent keys throw KeyNotFoundException.
+    /// </summary>
+    public static Dictionary<RegularPrizeTicketCountTableKey, int> TicketCountTable = new Dictionary<RegularPrizeTicketCountTableKey, int>()
+    {
+        
+    };
+}
