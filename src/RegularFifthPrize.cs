@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 
 internal partial class RegularFifthPrize {
+	public static Dictionary<RegularPrizeTicketCountTableKey, int> TicketCountTable;
+
 	static RegularFifthPrize () {
 		Dictionary<RegularPrizeTicketCountTableKey, int> table = new Dictionary<RegularPrizeTicketCountTableKey, int> ();
 		AddRow (table, 6, 1, 0, 0, 0, 0);

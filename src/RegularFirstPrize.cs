@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using CommonDataClasses;
-using LogicTable;
 using UnityEngine;
 
 public partial class RegularFirstPrize

@@ -14,7 +14,7 @@ public enum RegularPrizeTier {
 /// As a struct, keys with the same three field values compare equal.
 /// </summary>
 public struct RegularPrizeTicketCountTableKey {
-	public int FavouriteNumberCount;
-	public int WinningNumberCount;
+	public long FavouriteNumberCount;
+	public long WinningNumberCount;
 	public bool HasSupplementaryNumber;
 }

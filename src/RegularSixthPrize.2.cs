@@ -10,7 +10,7 @@ partial class RegularSixthPrize{
     /// supplementary. Example: n = 10, w = 4 gives 4 × C(5,2) = 4 × 10 = 40. Rows without a
     /// supplementary match are 0 in every block, whatever w is.
     /// </summary>
-    private static Dictionary<RegularPrizeTicketCountTableKey, int>TicketCountTable = new Dictionary<RegularPrizeTicketCountTableKey, int>()
+    public static Dictionary<RegularPrizeTicketCountTableKey, int>TicketCountTable = new Dictionary<RegularPrizeTicketCountTableKey, int>()
     {
 {new RegularPrizeTicketCountTableKey(){ 
 // Properties left out of an initializer keep the key type's defaults. These first rows stand for

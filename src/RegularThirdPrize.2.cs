@@ -11,7 +11,7 @@ partial class RegularThirdPrize
     /// gives n − 5 − flag, and six matched gives 6 × (n − 6 − flag). Fewer than five matched always
     /// gives 0.
     /// </summary>
-    private static Dictionary<RegularPrizeTicketCountTableKey, int> TicketCountTable = new Dictionary<RegularPrizeTicketCountTableKey, int>
+    public static Dictionary<RegularPrizeTicketCountTableKey, int> TicketCountTable = new Dictionary<RegularPrizeTicketCountTableKey, int>
     {
         {
             new RegularPrizeTicketCountTableKey
