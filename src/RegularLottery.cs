@@ -7,7 +7,8 @@ public enum RegularPrizeTier {
 	Fourth,
 	Fifth,
 	Sixth,
-	Seventh
+	Seventh,
+	None
 }
 
 /// <summary>

@@ -20,6 +20,7 @@ public class RewardSystemManager : MonoBehaviour {
     { RegularPrizeTier.Fifth,        640 },
     { RegularPrizeTier.Sixth,        320 },
     { RegularPrizeTier.Seventh,       40 },
+    { RegularPrizeTier.None,           0 },
   };
 
   public static Dictionary<DailyRewardTier, int> DailyRewardTable = new Dictionary<DailyRewardTier, int> {
@@ -160,7 +161,10 @@ public class RewardSystemManager : MonoBehaviour {
   /// reward.
   /// </summary>
   public DailyRewardTier? GetDailyRewardTier() {
-    var firstBallNumber = DrawManager.DrawnBalls[0].Number;
+    return GetDailyRewardTier(DrawManager.DrawnBalls[0].Number);
+  }
+
+  public DailyRewardTier? GetDailyRewardTier(int firstBallNumber) {
     if (firstBallNumber == 23) { // gold
       return DailyRewardTier.Gold;
     }
