@@ -279,8 +279,6 @@ namespace UnityEngine {
     public bool loop;
     public bool mute;
     public bool isPlaying { get; private set; }
-    /// <summary>The last clip played once, so a host can tell what was heard.</summary>
-    public AudioClip lastOneShot { get; private set; }
 
     public void Play() {
       isPlaying = true;
@@ -291,7 +289,6 @@ namespace UnityEngine {
     }
 
     public void PlayOneShot(AudioClip clip) {
-      lastOneShot = clip;
     }
   }
 
@@ -306,6 +303,10 @@ namespace UnityEngine {
     /// <summary>A trigger stays set, since no animation consumes it.</summary>
     public void SetTrigger(string name) {
       parameters[name] = true;
+    }
+
+    public void ResetTrigger(string name) {
+      parameters[name] = false;
     }
 
     public bool GetBool(string name) {
