@@ -259,10 +259,10 @@ public class GUIManager : MonoBehaviour
         {
             // 好みに設定されている数字の場合は金色、それ以外の場合は通常色のスプライトの配列を使い分ける。
             Sprite[] NumberSprites;
-            // Golden sprites appear only in Normal mode; in other modes favourite numbers are not
-            // highlighted. FavouriteNumbersTable is indexed by the ball number itself, starting at
+            // Golden sprites appear only in GoldenBalls mode; in other modes favourite numbers are
+            // not highlighted. FavouriteNumbersTable is indexed by the ball number itself, starting at
             // 1, while sprite arrays start at 0, hence the - 1 below.
-            if (DrawManager.DrawingMode == DrawManagerDrawingMode.Normal
+            if (DrawManager.DrawingMode == DrawManagerDrawingMode.GoldenBalls
                 && FavouriteNumbersManager.FavouriteNumbersTable[DrawManager.DrawnBalls[i].Number])
             {
                 NumberSprites = DrawResultBallGoldenSprites;
@@ -360,7 +360,7 @@ public class GUIManager : MonoBehaviour
         {
             Sprite[] NumberSprites;
             // 好みに設定されている数字の場合は金色、それ以外の場合は通常色のスプライトの配列を使い分ける。
-            if (DrawManager.DrawingMode == DrawManagerDrawingMode.Normal
+            if (DrawManager.DrawingMode == DrawManagerDrawingMode.GoldenBalls
                 && FavouriteNumbersManager.FavouriteNumbersTable[ball.Number])
             {
                 NumberSprites = DrawResultBallGoldenSprites;

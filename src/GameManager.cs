@@ -279,8 +279,7 @@ public class GameManager : MonoBehaviour, GameManagerComponents.IEvents {
         var reward = GameManager.RewardSystemManager.GetGoldenBallPrizeReward();
         GameManager.CoinsManager.Coins += reward;
         var regularPrizeTierDecendingComparer = new RegularPrizeTierDecendingComparer();
-        // Tiers are sorted highest value first so the biggest prize is shown first, assuming
-        // higher enum values mean bigger prizes.
+        // Tiers are sorted by what they pay, so the biggest prize is shown first.
         var regularPrizeTiers = (RegularPrizeTier[])Enum.GetValues(typeof(RegularPrizeTier));
         Array.Sort(regularPrizeTiers, regularPrizeTierDecendingComparer);
         foreach (var tier in regularPrizeTiers) {
@@ -378,8 +377,8 @@ public class GameManager : MonoBehaviour, GameManagerComponents.IEvents {
 
     private class RegularPrizeTierDecendingComparer : IComparer<RegularPrizeTier> {
       public int Compare(RegularPrizeTier x, RegularPrizeTier y) {
-        // Negated comparison gives descending order by enum value.
-        return -((int)x).CompareTo((int)y);
+        // Negated comparison gives descending order by payout.
+        return -RewardSystemManager.RegularPrizeRewardTable[x].CompareTo(RewardSystemManager.RegularPrizeRewardTable[y]);
       }
     }
   }
