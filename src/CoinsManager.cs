@@ -18,33 +18,10 @@ public class CoinsManager : MonoBehaviour {
   }
 
   public void Save() {
-    using (var writer = new BinaryWriter(File.Open(SaveFileName, FileMode.Create))) {
-      try {
-        // version
-        var version = 1.0m;
-        writer.Write(version);
-
-        // data
-        writer.Write(Coins);
-      } catch (System.Exception) {
-        Debug.Log("Save " + SaveFileName + " failed.");
-      }
-    }
+    SaveFile.Save(SaveFileName, writer => writer.Write(Coins));
   }
 
   void Load() {
-    if (!File.Exists(SaveFileName)) {
-      return;
-    }
-    using (var reader = new BinaryReader(File.Open(SaveFileName, FileMode.Open))) {
-      try {
-        var version = reader.ReadDecimal();
-        if (version == 1.0m) {
-          Coins = reader.ReadInt64();
-        }
-      } catch (System.Exception) {
-        Debug.Log("Load " + SaveFileName + " failed.");
-      }
-    }
+    SaveFile.Load(SaveFileName, reader => Coins = reader.ReadInt64());
   }
 }

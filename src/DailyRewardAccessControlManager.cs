@@ -33,33 +33,10 @@ public class DailyRewardAccessControlManager : MonoBehaviour {
   }
 
   public void Save() {
-    using (var writer = new BinaryWriter(File.Open(SaveFileName, FileMode.Create))) {
-      try {
-        // version
-        var version = 1.0m;
-        writer.Write(version);
-
-        // data
-        writer.Write(LastAccessDate.ToBinary());
-      } catch (System.Exception) {
-        Debug.Log("Save " + SaveFileName + " failed.");
-      }
-    }
+    SaveFile.Save(SaveFileName, writer => writer.Write(LastAccessDate.ToBinary()));
   }
 
   void Load() {
-    if (!File.Exists(SaveFileName)) {
-      return;
-    }
-    using (var reader = new BinaryReader(File.Open(SaveFileName, FileMode.Open))) {
-      try {
-        var version = reader.ReadDecimal();
-        if (version == 1.0m) {
-          LastAccessDate = DateTime.FromBinary(reader.ReadInt64());
-        }
-      } catch (System.Exception) {
-        Debug.Log("Load " + SaveFileName + " failed.");
-      }
-    }
+    SaveFile.Load(SaveFileName, reader => LastAccessDate = DateTime.FromBinary(reader.ReadInt64()));
   }
 }

@@ -33,54 +33,38 @@ public class DrawResultRecordsManager : MonoBehaviour {
     Load();
   }
 
+  /// <summary>
+  /// Every record with every number.
+  /// </summary>
   public void Save() {
-    using (var writer = new BinaryWriter(File.Open(SaveFileName, FileMode.Create))) {
-      try {
-        // version
-        var version = 1.0m;
-        writer.Write(version);
-
-        // data
-        writer.Write(DrawResultRecords.Count);
-        foreach (var record in DrawResultRecords) {
-          writer.Write(record.FavouriteNumberCount);
-          writer.Write(record.NumberRecords.Length);
-          foreach (var numberRecord in record.NumberRecords) {
-            writer.Write(numberRecord.Number);
-            writer.Write(numberRecord.isFavourite);
-          }
+    SaveFile.Save(SaveFileName, writer => {
+      writer.Write(DrawResultRecords.Count);
+      foreach (var record in DrawResultRecords) {
+        writer.Write(record.FavouriteNumberCount);
+        writer.Write(record.NumberRecords.Length);
+        foreach (var numberRecord in record.NumberRecords) {
+          writer.Write(numberRecord.Number);
+          writer.Write(numberRecord.isFavourite);
         }
-      } catch (System.Exception) {
-        Debug.Log("Save " + SaveFileName + " failed.");
       }
-    }
+    });
   }
 
   void Load() {
-    if (!File.Exists(SaveFileName)) {
-      return;
-    }
-    using (var reader = new BinaryReader(File.Open(SaveFileName, FileMode.Open))) {
-      try {
-        var version = reader.ReadDecimal();
-        if (version == 1.0m) {
-          var records = new List<DrawResultRecord>();
-          var count = reader.ReadInt32();
-          for (var i = 0; i < count; i++) {
-            var record = new DrawResultRecord();
-            record.FavouriteNumberCount = reader.ReadInt32();
-            record.NumberRecords = new NumberRecord[reader.ReadInt32()];
-            for (var x = 0; x < record.NumberRecords.Length; x++) {
-              record.NumberRecords[x].Number = reader.ReadInt32();
-              record.NumberRecords[x].isFavourite = reader.ReadBoolean();
-            }
-            records.Add(record);
-          }
-          DrawResultRecords = records;
+    SaveFile.Load(SaveFileName, reader => {
+      var records = new List<DrawResultRecord>();
+      var count = reader.ReadInt32();
+      for (var i = 0; i < count; i++) {
+        var record = new DrawResultRecord();
+        record.FavouriteNumberCount = reader.ReadInt32();
+        record.NumberRecords = new NumberRecord[reader.ReadInt32()];
+        for (var x = 0; x < record.NumberRecords.Length; x++) {
+          record.NumberRecords[x].Number = reader.ReadInt32();
+          record.NumberRecords[x].isFavourite = reader.ReadBoolean();
         }
-      } catch (System.Exception) {
-        Debug.Log("Load " + SaveFileName + " failed.");
+        records.Add(record);
       }
-    }
+      DrawResultRecords = records;
+    });
   }
 }

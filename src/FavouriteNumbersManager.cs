@@ -29,41 +29,22 @@ public class FavouriteNumbersManager : MonoBehaviour {
   }
 
   public void Save() {
-    using (var writer = new BinaryWriter(File.Open(SaveFileName, FileMode.Create))) {
-      try {
-        // version
-        var version = 1.0m;
-        writer.Write(version);
-
-        // data
-        writer.Write(FavouriteNumbersTable.Count);
-        foreach (var entry in FavouriteNumbersTable) {
-          writer.Write(entry.Key);
-          writer.Write(entry.Value);
-        }
-      } catch (System.Exception) {
-        Debug.Log("Save " + SaveFileName + " failed.");
+    SaveFile.Save(SaveFileName, writer => {
+      writer.Write(FavouriteNumbersTable.Count);
+      foreach (var entry in FavouriteNumbersTable) {
+        writer.Write(entry.Key);
+        writer.Write(entry.Value);
       }
-    }
+    });
   }
 
   void Load() {
-    if (!File.Exists(SaveFileName)) {
-      return;
-    }
-    using (var reader = new BinaryReader(File.Open(SaveFileName, FileMode.Open))) {
-      try {
-        var version = reader.ReadDecimal();
-        if (version == 1.0m) {
-          var count = reader.ReadInt32();
-          for (var i = 0; i < count; i++) {
-            var number = reader.ReadInt32();
-            FavouriteNumbersTable[number] = reader.ReadBoolean();
-          }
-        }
-      } catch (System.Exception) {
-        Debug.Log("Load " + SaveFileName + " failed.");
+    SaveFile.Load(SaveFileName, reader => {
+      var count = reader.ReadInt32();
+      for (var i = 0; i < count; i++) {
+        var number = reader.ReadInt32();
+        FavouriteNumbersTable[number] = reader.ReadBoolean();
       }
-    }
+    });
   }
 }
