@@ -2,7 +2,6 @@
 // and turns a player's clicks and touches into what the engine would deliver.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using GoogleMobileAds.Api;
 using UnityEngine;

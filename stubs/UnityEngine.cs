@@ -197,10 +197,6 @@ namespace UnityEngine {
     public Quaternion rotation { get; set; } = Quaternion.identity;
     public Transform parent { get; internal set; }
 
-    public int childCount {
-      get { return children.Count; }
-    }
-
     public void SetParent(Transform parent, bool worldPositionStays = true) {
       if (this.parent != null) {
         this.parent.children.Remove(this);
