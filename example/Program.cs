@@ -1,4 +1,5 @@
-// The start: loads the scene, then reads one command a line and prints the screen after each.
+// The start: loads the scene, then reads one command a line and prints the screen after each, and
+// where the game goes on by itself, at each ball drawn and each reward shown.
 using System;
 using System.Globalization;
 using UnityEngine;
@@ -10,18 +11,19 @@ public static class Program {
     }
     Console.WriteLine("Saving to " + Application.persistentDataPath);
     var scene = Scene.Load();
-    scene.RunUntilIdle();
+    var stopped = scene.RunUntilStop();
     Console.WriteLine(scene.Describe());
     string line;
     while ((line = Console.ReadLine()) != null) {
       var words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
       if (words.Length == 0) {
-        continue;
-      }
-      if (words[0] == "quit") {
+        // Where the game goes on by itself, an empty line lets it go on.
+        if (!stopped) {
+          continue;
+        }
+      } else if (words[0] == "quit") {
         break;
-      }
-      if (words[0] == "swipe" && words.Length == 3) {
+      } else if (words[0] == "swipe" && words.Length == 3) {
         scene.Swipe(float.Parse(words[1], CultureInfo.InvariantCulture), float.Parse(words[2], CultureInfo.InvariantCulture));
       } else if (words[0] == "pinch" && words.Length == 2) {
         scene.Pinch(float.Parse(words[1], CultureInfo.InvariantCulture));
@@ -29,7 +31,7 @@ public static class Program {
         Console.WriteLine("Nothing visible to click is called " + words[0] + ".");
         continue;
       }
-      scene.RunUntilIdle();
+      stopped = scene.RunUntilStop();
       Console.WriteLine(scene.Describe());
     }
   }

@@ -24,6 +24,8 @@ public class Scene {
   public GameObject Canvas;
 
   private int adHistoryShown = 0;
+  private int ballsSeen = 0;
+  private bool amountSeen = false;
 
   /// <summary>
   /// Builds the scene, runs its first frame and then delivers what physics would: every ball lies
@@ -291,15 +293,34 @@ public class Scene {
   }
 
   /// <summary>
-  /// Runs frames until the game waits for the player: no coroutine waits for time to pass, for a
-  /// few frames running. Five simulated minutes at the most.
+  /// Runs frames until the game waits for the player, over the stops where it goes on by itself.
   /// </summary>
   public void RunUntilIdle() {
+    while (RunUntilStop()) {
+    }
+  }
+
+  /// <summary>
+  /// Runs frames until the game waits for the player (false): no coroutine waits for time to pass,
+  /// for a few frames running; five simulated minutes at the most. Or until the player would watch
+  /// what the game does by itself (true): a ball has just been drawn in a draw that runs by itself,
+  /// or a reward window has just shown its amount.
+  /// </summary>
+  public bool RunUntilStop() {
     var idleFrames = 0;
     for (var frame = 0; frame < 15000 && idleFrames < 3; frame++) {
       Engine.RunFrame();
+      var ballDrawn = DrawManager.DrawnBalls.Count > ballsSeen && DrawManager.IsAutoDraw;
+      ballsSeen = DrawManager.DrawnBalls.Count;
+      var amountShown = GUIManager.RewardAmount.GetComponent<Animator>().GetBool("IsVisible");
+      var amountAppeared = amountShown && !amountSeen;
+      amountSeen = amountShown;
+      if (ballDrawn || amountAppeared) {
+        return true;
+      }
       idleFrames = Engine.IsWaiting ? 0 : idleFrames + 1;
     }
+    return false;
   }
 
   /// <summary>

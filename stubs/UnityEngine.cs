@@ -291,22 +291,28 @@ namespace UnityEngine {
   /// <summary>Remembers its parameters, so the host can tell what is shown.</summary>
   public class Animator : Behaviour {
     private Dictionary<string, bool> parameters = new Dictionary<string, bool>();
+    private string trigger;
 
     public void SetBool(string name, bool value) {
       parameters[name] = value;
     }
 
-    /// <summary>A trigger stays set, since no animation consumes it.</summary>
+    /// <summary>
+    /// No animation consumes a trigger: the last one set stays set, as the state it leads to, until
+    /// another is set or it is reset.
+    /// </summary>
     public void SetTrigger(string name) {
-      parameters[name] = true;
+      trigger = name;
     }
 
     public void ResetTrigger(string name) {
-      parameters[name] = false;
+      if (trigger == name) {
+        trigger = null;
+      }
     }
 
     public bool GetBool(string name) {
-      return parameters.TryGetValue(name, out var value) && value;
+      return name == trigger || parameters.TryGetValue(name, out var value) && value;
     }
 
     internal override Component Clone() {

@@ -203,6 +203,21 @@ public class JobsTest {
   }
 
   [Fact]
+  public void TheStartStopsAtEachBallOfADrawThatGoesByItselfWhereTheToggleMakesItWait() {
+    var scene = Player.Launch();
+    Assert.True(scene.Click("NormalModeButton"));
+    Assert.True(scene.RunUntilStop());
+    Assert.Single(scene.Drawn());
+    Assert.Contains("AutoManualToggle: AutoManualToggle[x]", scene.Describe());
+
+    Assert.True(scene.Click("AutoManualToggle"));
+    Assert.False(scene.RunUntilStop());
+    Assert.Single(scene.Drawn());
+    Assert.True(scene.GUIManager.ManualDrawButton.activeSelf);
+    Assert.False(Player.Relaunch().PreferenceManager.IsLuckyNumbersAutoDraw);
+  }
+
+  [Fact]
   public void DuringADrawASwipeTurnsAndAPinchZoomsTheManualCamera() {
     var scene = Player.Launch();
     scene.Press("DailyRewardModeButton");

@@ -1,6 +1,6 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
-using UnityEngine;
 using Xunit;
 
 /// <summary>
@@ -19,14 +19,14 @@ public class ResultDisplayTest {
     scene.Press("ConfirmButton");
     Assert.True(scene.Click("AutoManualToggle"));
 
-    var prizes = new List<string>();
-    for (var frame = 0; frame < 20000 && scene.State() != "Draw Report"; frame++) {
-      Engine.RunFrame();
-      var shown = Enumerable.Range(1, 7).Select(tier => "RewardPrize" + tier)
-        .Where(name => scene.GUIManager.Reward.Animator(name).GetBool("IsVisible"));
-      prizes.AddRange(shown.Where(name => prizes.LastOrDefault() != name));
+    // The start stops at each window once it shows its amount.
+    var windows = new List<string>();
+    while (scene.RunUntilStop()) {
+      windows.AddRange(scene.Describe().Split(Environment.NewLine).Where(line => line.StartsWith("Reward:")));
     }
-    Assert.Equal(Enumerable.Range(1, 7).Select(tier => "RewardPrize" + tier), prizes);
+    Assert.Equal("Draw Report", scene.State());
+    Assert.Equal("Reward: RewardGoldenBall RewardMultiplier=x 7 RewardAmount=7,000", windows[0]);
+    Assert.Equal(Enumerable.Range(1, 7).Select(tier => "RewardPrize" + tier), windows.Skip(1).Select(line => line.Split(' ')[1]));
     Assert.All(scene.ResultSlots(), sprite => Assert.StartsWith("Gold", sprite));
   }
 
