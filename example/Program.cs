@@ -25,8 +25,9 @@ public static class Program {
         break;
       } else if (words[0] == "swipe" && words.Length == 3) {
         scene.Swipe(float.Parse(words[1], CultureInfo.InvariantCulture), float.Parse(words[2], CultureInfo.InvariantCulture));
-      } else if (words[0] == "pinch" && words.Length == 2) {
-        scene.Pinch(float.Parse(words[1], CultureInfo.InvariantCulture));
+      } else if (words[0] == "pinch" && (words.Length == 2 || words.Length == 3)) {
+        scene.Pinch(float.Parse(words[1], CultureInfo.InvariantCulture),
+          words.Length == 3 ? float.Parse(words[2], CultureInfo.InvariantCulture) : 0);
       } else if (!scene.Click(words[0])) {
         Console.WriteLine("Nothing visible to click is called " + words[0] + ".");
         continue;

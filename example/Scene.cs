@@ -357,12 +357,14 @@ public class Scene {
   }
 
   /// <summary>
-  /// Two fingers spread (or close) to the factor of their first distance.
+  /// Two fingers spread (or close) to the factor of their first distance, while their midpoint
+  /// moves dy up the screen.
   /// </summary>
-  public void Pinch(float factor) {
-    var center = new Vector2(Screen.width / 2f, Screen.height / 2f);
+  public void Pinch(float factor, float dy = 0) {
+    var start = new Vector2(Screen.width / 2f, Screen.height / 2f);
     Touch(step => {
       var half = 100f * (1 + (factor - 1) * step);
+      var center = start + new Vector2(0, dy * step);
       return new[] { center - new Vector2(half, 0), center + new Vector2(half, 0) };
     });
   }

@@ -218,7 +218,7 @@ public class JobsTest {
   }
 
   [Fact]
-  public void DuringADrawASwipeTurnsAndAPinchZoomsTheManualCamera() {
+  public void DuringADrawASwipeTurnsAPinchZoomsAndATwoFingerDragMovesTheManualCamera() {
     var scene = Player.Launch();
     scene.Press("DailyRewardModeButton");
     Assert.True(scene.CameraManager.ManualCamera.gameObject.activeSelf);
@@ -231,6 +231,14 @@ public class JobsTest {
     var distance = Distance(camera.position);
     scene.Pinch(1.5f);
     Assert.True(Distance(camera.position) < distance - 10);
+
+    rotation = camera.rotation;
+    var height = camera.position.y;
+    scene.Pinch(1, 400);
+    Assert.True(camera.position.y < height - 10);
+    scene.Pinch(1, -400);
+    Assert.InRange(camera.position.y, height - 1, height + 1);
+    Assert.Equal(rotation, camera.rotation);
   }
 
   static float Distance(Vector3 position) {
