@@ -821,7 +821,8 @@ public class GUIManager : MonoBehaviour
             ) {
                 continue;
             }
-            if (DrawManager.DrawingMode == DrawManagerDrawingMode.Normal
+            // GoldenBallsモードの場合もスクロールビュー内のBackボタンを使わない。
+            if (DrawManager.DrawingMode == DrawManagerDrawingMode.GoldenBalls
             && transform.gameObject.name == "BackButtonCenter"
             ) {
                 continue;
@@ -836,8 +837,8 @@ public class GUIManager : MonoBehaviour
         // アニメーション操作子に値を反映する指令を送る。
 
         foreach (var animator in DrawReport.GetComponentsInChildren<Animator>()) {
-            // Normalモードの場合はスクロールビュー内のBackボタンを使わない。
-            if (DrawManager.DrawingMode == DrawManagerDrawingMode.Normal && animator.gameObject.name == "BackButtonCenter") {
+            // GoldenBallsモードの場合はスクロールビュー内のBackボタンを使わない。
+            if (DrawManager.DrawingMode == DrawManagerDrawingMode.GoldenBalls && animator.gameObject.name == "BackButtonCenter") {
                 continue;
             }
 

@@ -57,6 +57,7 @@ public class JobsTest {
     scene.Press(Enumerable.Repeat("ManualDrawButton", 7).ToArray());
 
     Assert.Equal("Draw Report", scene.State());
+    Assert.False(scene.GUIManager.DrawReport.transform.Find("BackButtonCenter").gameObject.activeSelf);
     var drawn = scene.Drawn();
     var winning = drawn.Take(6).Count(favourites.Contains);
     var supplementary = favourites.Contains(drawn[6]);
