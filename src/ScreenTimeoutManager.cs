@@ -6,11 +6,11 @@ public class ScreenTimeoutManager : MonoBehaviour {
 	
 	}
 
-	public void DisableScreenTimeout() {// Disable screen timeout
-		// -1 is SleepTimeout.NeverSleep; the 180 below is seconds of idle time.
-		Screen.sleepTimeout = (-1);
-	}// Disable screen timeout
-	public void EnableScreenTimeout() {// Enable screen timeout
-		Screen.sleepTimeout = (180);
-	}// Enable screen timeout
+	public void DisableScreenTimeout() {
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
+	}
+	public void EnableScreenTimeout() {
+		// Seconds of idle time.
+		Screen.sleepTimeout = 180;
+	}
 }

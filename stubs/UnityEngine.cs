@@ -495,6 +495,10 @@ namespace UnityEngine {
     public static int sleepTimeout { get; set; } = -2;
   }
 
+  public static class SleepTimeout {
+    public const int NeverSleep = -1;
+  }
+
   public static class Application {
     public static int targetFrameRate { get; set; } = -1;
 
