@@ -596,17 +596,17 @@ public class GUIManager : MonoBehaviour
 
         // スクロールビュー上で表示されている範囲に含まれる項目のうち、
         // 記録された抽選結果リスト項目の一覧におけるインデックスの最小値と最大値。
-        float visibleMarginCount = 8.166667f;
+        float visibleRecordCount = MinRecordsHeight / RecordHeight;
         // Assumes Records is pivoted so that anchoredPosition.y grows as the list scrolls up;
         // boundaryTop is then the pixel offset of the view's top edge from row 0. With boundaryTop
         // 400 and rows of 180, the first visible row is 2; Max keeps it at 0 when overscrolling
         // past the top.
         int minVisibleRecordIndex = Mathf.Max(Mathf.FloorToInt(boundaryTop / RecordHeight), 0);
-        // Adds ceil(8.166667) = 9 rows past the first visible one, since the view height 1470 /
-        // 180 = 8.17 rows can straddle nine or ten rows. Clamping to Count - 1 keeps the index
+        // Adds ceil(1470 / 180) = 9 rows past the first visible one, since the view height of
+        // 8.17 rows can straddle nine or ten rows. Clamping to Count - 1 keeps the index
         // inside the list; with an empty list the maximum is -1, the loop does not run and every
         // child is destroyed.
-        int maxVisibleRecordIndex = Mathf.Min(minVisibleRecordIndex + Mathf.CeilToInt(visibleMarginCount),
+        int maxVisibleRecordIndex = Mathf.Min(minVisibleRecordIndex + Mathf.CeilToInt(visibleRecordCount),
             DrawResultRecordsManager.DrawResultRecords.Count - 1);
 
         // スクロールビュー上で表示されている範囲に含まれる抽選結果リスト項目について、
