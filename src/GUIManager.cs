@@ -806,8 +806,7 @@ public class GUIManager : MonoBehaviour
 
         Text ballCountText = DrawReport.transform.Find("BallCount").gameObject.GetComponent<Text>();
 
-        int suitableNumberCount = FavouriteNumbersManager.GetFavouriteNumberCount();
-        ballCountText.text = suitableNumberCount.ToString();
+        ballCountText.text = FavouriteNumbersManager.GetFavouriteNumberCount().ToString();
 
         DrawReport.SetActive(true);
 
