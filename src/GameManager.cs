@@ -278,10 +278,9 @@ public class GameManager : MonoBehaviour, GameManagerComponents.IEvents {
         var prevCoins = GameManager.CoinsManager.Coins;
         var reward = GameManager.RewardSystemManager.GetGoldenBallPrizeReward();
         GameManager.CoinsManager.Coins += reward;
-        var regularPrizeTierDecendingComparer = new RegularPrizeTierDecendingComparer();
         // Tiers are sorted by what they pay, so the biggest prize is shown first.
         var regularPrizeTiers = (RegularPrizeTier[])Enum.GetValues(typeof(RegularPrizeTier));
-        Array.Sort(regularPrizeTiers, regularPrizeTierDecendingComparer);
+        Array.Sort(regularPrizeTiers, new RegularPrizeTierDecendingComparer());
         foreach (var tier in regularPrizeTiers) {
           // Coins equal the ticket count times the tier's fixed payout, for example 2 tickets at
           // Fifth give 2 * 640 = 1280.
