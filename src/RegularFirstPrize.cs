@@ -4,10 +4,8 @@ using UnityEngine;
 public partial class RegularFirstPrize
 {
     /// <summary>
-    /// Shared static table, empty here; lookups for absent keys throw KeyNotFoundException.
+    /// Shared static table, filled by the static constructor; lookups for absent keys throw
+    /// KeyNotFoundException.
     /// </summary>
-    public static Dictionary<RegularPrizeTicketCountTableKey, int> TicketCountTable = new Dictionary<RegularPrizeTicketCountTableKey, int>()
-    {
-        
-    };
+    public static Dictionary<RegularPrizeTicketCountTableKey, int> TicketCountTable;
 }
