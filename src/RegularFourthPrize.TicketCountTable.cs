@@ -7,7 +7,7 @@ partial class RegularFourthPrize
 	/// numbers (FavouriteNumberCount), the count of main numbers matched (WinningNumberCount) and
 	/// whether the supplementary number matched (HasSupplementaryNumber).
 	/// </summary>
-	public static System.Collections.Generic.Dictionary<RegularPrizeTicketCountTableKey, int> TicketCountTable = new System.Collections.Generic.Dictionary<RegularPrizeTicketCountTableKey, int>
+	public static Dictionary<RegularPrizeTicketCountTableKey, int> TicketCountTable = new Dictionary<RegularPrizeTicketCountTableKey, int>
 	{
 		[new RegularPrizeTicketCountTableKey { FavouriteNumberCount = 6 }] = 0,
 		[new RegularPrizeTicketCountTableKey { FavouriteNumberCount = 6, HasSupplementaryNumber = true }] = 0,
