@@ -15,7 +15,7 @@ public enum RegularPrizeTier {
 /// As a struct, keys with the same three field values compare equal.
 /// </summary>
 public struct RegularPrizeTicketCountTableKey {
-	public long FavouriteNumberCount;
-	public long WinningNumberCount;
+	public int FavouriteNumberCount;
+	public int WinningNumberCount;
 	public bool HasSupplementaryNumber;
 }

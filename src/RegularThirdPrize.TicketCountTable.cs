@@ -19,7 +19,7 @@ partial class RegularThirdPrize
                 // This row and the row after it leave WinningNumberCount unset, so it keeps the
                 // key type's default. These rows sit where zero matched numbers belongs in the
                 // order of the table.
-                FavouriteNumberCount = 6U
+                FavouriteNumberCount = 6
             },
             0
         },
@@ -28,7 +28,7 @@ partial class RegularThirdPrize
             {
                 // The supplementary alone never counts here: no ticket can reach five main
                 // numbers. The value is 0 in every group.
-                FavouriteNumberCount = 6U,
+                FavouriteNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             0
@@ -37,18 +37,18 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // With one to four main numbers matched, no six-number ticket built from the
-                // chosen numbers can hold five winners. Every row from WinningNumberCount = 1U to
-                // 4U is 0, with or without the supplementary, in all 44 groups.
-                FavouriteNumberCount = 6U,
-                WinningNumberCount = 1U
+                // chosen numbers can hold five winners. Every row from WinningNumberCount = 1 to
+                // 4 is 0, with or without the supplementary, in all 44 groups.
+                FavouriteNumberCount = 6,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 6U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 6,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -56,16 +56,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 6U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 6,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 6U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 6,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -73,16 +73,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 6U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 6,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 6U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 6,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -90,16 +90,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 6U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 6,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 6U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 6,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -109,8 +109,8 @@ partial class RegularThirdPrize
             {
                 // Five matched of six chosen: the single ticket holds the five winners plus n − 5
                 // = 1 other number, so it counts once.
-                FavouriteNumberCount = 6U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 6,
+                WinningNumberCount = 5
             },
             1
         },
@@ -119,8 +119,8 @@ partial class RegularThirdPrize
             {
                 // Here that one other number is the supplementary, so 6 − 5 − 1 = 0. The ticket
                 // does not count for this prize.
-                FavouriteNumberCount = 6U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 6,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             0
@@ -130,8 +130,8 @@ partial class RegularThirdPrize
             {
                 // All six chosen numbers are winners. The single ticket holds six winners, not
                 // five, so the count is 0: 6 × (6 − 6) = 0.
-                FavouriteNumberCount = 6U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 6,
+                WinningNumberCount = 6
             },
             0
         },
@@ -140,14 +140,14 @@ partial class RegularThirdPrize
             {
                 // Seven chosen numbers make 7 six-number tickets. Only the five- and six-match
                 // rows below can be nonzero.
-                FavouriteNumberCount = 7U
+                FavouriteNumberCount = 7
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 7U,
+                FavouriteNumberCount = 7,
                 HasSupplementaryNumber = true
             },
             0
@@ -155,16 +155,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 7U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 7,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 7U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 7,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -172,16 +172,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 7U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 7,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 7U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 7,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -189,16 +189,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 7U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 7,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 7U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 7,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -206,16 +206,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 7U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 7,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 7U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 7,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -225,8 +225,8 @@ partial class RegularThirdPrize
             {
                 // Five matched of seven: the five winners plus either of the 7 − 5 = 2 other
                 // numbers gives 2 tickets.
-                FavouriteNumberCount = 7U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 7,
+                WinningNumberCount = 5
             },
             2
         },
@@ -234,8 +234,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // One of those two others is the supplementary, leaving 2 − 1 = 1 ticket.
-                FavouriteNumberCount = 7U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 7,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             1
@@ -245,8 +245,8 @@ partial class RegularThirdPrize
             {
                 // Six matched of seven: the ticket of all six winners is not counted. Each of the
                 // other 6 tickets drops one winner for the single non-winner: 6 × (7 − 6) = 6.
-                FavouriteNumberCount = 7U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 7,
+                WinningNumberCount = 6
             },
             6
         },
@@ -255,8 +255,8 @@ partial class RegularThirdPrize
             {
                 // The single non-winner is the supplementary, so 6 × (7 − 6 − 1) = 0. None of the
                 // 7 tickets counts.
-                FavouriteNumberCount = 7U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 7,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             0
@@ -265,14 +265,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Eight chosen numbers make 28 tickets.
-                FavouriteNumberCount = 8U
+                FavouriteNumberCount = 8
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 8U,
+                FavouriteNumberCount = 8,
                 HasSupplementaryNumber = true
             },
             0
@@ -280,16 +280,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 8U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 8,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 8U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 8,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -297,16 +297,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 8U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 8,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 8U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 8,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -314,16 +314,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 8U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 8,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 8U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 8,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -331,16 +331,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 8U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 8,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 8U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 8,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -349,8 +349,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of eight: the five winners plus any of 8 − 5 = 3 others gives 3.
-                FavouriteNumberCount = 8U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 8,
+                WinningNumberCount = 5
             },
             3
         },
@@ -358,8 +358,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Excluding the supplementary leaves 3 − 1 = 2.
-                FavouriteNumberCount = 8U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 8,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             2
@@ -368,8 +368,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of eight: 6 ways to drop a winner × 2 non-winners = 12.
-                FavouriteNumberCount = 8U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 8,
+                WinningNumberCount = 6
             },
             12
         },
@@ -377,8 +377,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary takes one of the two non-winners: 6 × 1 = 6.
-                FavouriteNumberCount = 8U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 8,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             6
@@ -387,14 +387,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Nine chosen numbers make 84 tickets.
-                FavouriteNumberCount = 9U
+                FavouriteNumberCount = 9
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 9U,
+                FavouriteNumberCount = 9,
                 HasSupplementaryNumber = true
             },
             0
@@ -402,16 +402,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 9U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 9,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 9U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 9,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -419,16 +419,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 9U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 9,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 9U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 9,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -436,16 +436,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 9U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 9,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 9U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 9,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -453,16 +453,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 9U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 9,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 9U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 9,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -471,8 +471,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of nine: 9 − 5 = 4 choices for the sixth number, so 4.
-                FavouriteNumberCount = 9U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 9,
+                WinningNumberCount = 5
             },
             4
         },
@@ -480,8 +480,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary, 4 − 1 = 3.
-                FavouriteNumberCount = 9U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 9,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             3
@@ -490,8 +490,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of nine: 6 × (9 − 6) = 6 × 3 = 18.
-                FavouriteNumberCount = 9U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 9,
+                WinningNumberCount = 6
             },
             18
         },
@@ -499,8 +499,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 2 non-winners: 6 × 2 = 12.
-                FavouriteNumberCount = 9U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 9,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             12
@@ -509,14 +509,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Ten chosen numbers make 210 tickets.
-                FavouriteNumberCount = 10U
+                FavouriteNumberCount = 10
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 10U,
+                FavouriteNumberCount = 10,
                 HasSupplementaryNumber = true
             },
             0
@@ -524,16 +524,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 10U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 10,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 10U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 10,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -541,16 +541,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 10U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 10,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 10U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 10,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -558,16 +558,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 10U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 10,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 10U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 10,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -575,16 +575,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 10U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 10,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 10U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 10,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -593,8 +593,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of ten: 10 − 5 = 5.
-                FavouriteNumberCount = 10U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 10,
+                WinningNumberCount = 5
             },
             5
         },
@@ -602,8 +602,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 5 − 1 = 4.
-                FavouriteNumberCount = 10U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 10,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             4
@@ -612,8 +612,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of ten: 6 × 4 = 24.
-                FavouriteNumberCount = 10U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 10,
+                WinningNumberCount = 6
             },
             24
         },
@@ -621,8 +621,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 3 non-winners: 6 × 3 = 18.
-                FavouriteNumberCount = 10U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 10,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             18
@@ -632,14 +632,14 @@ partial class RegularThirdPrize
             {
                 // Eleven chosen: same pattern, 1 more on the five-match rows and 6 more on the
                 // six-match rows than the ten group.
-                FavouriteNumberCount = 11U
+                FavouriteNumberCount = 11
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 11U,
+                FavouriteNumberCount = 11,
                 HasSupplementaryNumber = true
             },
             0
@@ -647,16 +647,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 11U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 11,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 11U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 11,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -664,16 +664,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 11U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 11,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 11U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 11,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -681,16 +681,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 11U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 11,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 11U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 11,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -698,16 +698,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 11U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 11,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 11U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 11,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -716,8 +716,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of eleven: 11 − 5 = 6.
-                FavouriteNumberCount = 11U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 11,
+                WinningNumberCount = 5
             },
             6
         },
@@ -725,8 +725,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 6 − 1 = 5.
-                FavouriteNumberCount = 11U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 11,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             5
@@ -735,8 +735,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of eleven: 6 × (11 − 6) = 6 × 5 = 30.
-                FavouriteNumberCount = 11U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 11,
+                WinningNumberCount = 6
             },
             30
         },
@@ -744,8 +744,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 4 non-winners: 6 × 4 = 24.
-                FavouriteNumberCount = 11U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 11,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             24
@@ -754,14 +754,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Twelve chosen numbers.
-                FavouriteNumberCount = 12U
+                FavouriteNumberCount = 12
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 12U,
+                FavouriteNumberCount = 12,
                 HasSupplementaryNumber = true
             },
             0
@@ -769,16 +769,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 12U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 12,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 12U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 12,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -786,16 +786,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 12U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 12,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 12U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 12,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -803,16 +803,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 12U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 12,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 12U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 12,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -820,16 +820,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 12U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 12,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 12U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 12,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -838,8 +838,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of twelve: 12 − 5 = 7.
-                FavouriteNumberCount = 12U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 12,
+                WinningNumberCount = 5
             },
             7
         },
@@ -847,8 +847,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 7 − 1 = 6.
-                FavouriteNumberCount = 12U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 12,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             6
@@ -857,8 +857,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of twelve: 6 × 6 = 36.
-                FavouriteNumberCount = 12U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 12,
+                WinningNumberCount = 6
             },
             36
         },
@@ -866,8 +866,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 5 non-winners: 6 × 5 = 30.
-                FavouriteNumberCount = 12U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 12,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             30
@@ -876,14 +876,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Thirteen chosen numbers.
-                FavouriteNumberCount = 13U
+                FavouriteNumberCount = 13
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 13U,
+                FavouriteNumberCount = 13,
                 HasSupplementaryNumber = true
             },
             0
@@ -891,16 +891,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 13U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 13,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 13U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 13,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -908,16 +908,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 13U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 13,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 13U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 13,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -925,16 +925,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 13U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 13,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 13U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 13,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -942,16 +942,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 13U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 13,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 13U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 13,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -960,8 +960,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of thirteen: 13 − 5 = 8.
-                FavouriteNumberCount = 13U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 13,
+                WinningNumberCount = 5
             },
             8
         },
@@ -969,8 +969,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 8 − 1 = 7.
-                FavouriteNumberCount = 13U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 13,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             7
@@ -979,8 +979,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of thirteen: 6 × 7 = 42.
-                FavouriteNumberCount = 13U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 13,
+                WinningNumberCount = 6
             },
             42
         },
@@ -988,8 +988,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 6 non-winners: 6 × 6 = 36.
-                FavouriteNumberCount = 13U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 13,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             36
@@ -998,14 +998,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Fourteen chosen numbers.
-                FavouriteNumberCount = 14U
+                FavouriteNumberCount = 14
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 14U,
+                FavouriteNumberCount = 14,
                 HasSupplementaryNumber = true
             },
             0
@@ -1013,16 +1013,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 14U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 14,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 14U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 14,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -1030,16 +1030,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 14U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 14,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 14U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 14,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -1047,16 +1047,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 14U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 14,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 14U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 14,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -1064,16 +1064,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 14U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 14,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 14U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 14,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -1082,8 +1082,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of fourteen: 14 − 5 = 9.
-                FavouriteNumberCount = 14U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 14,
+                WinningNumberCount = 5
             },
             9
         },
@@ -1091,8 +1091,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 9 − 1 = 8.
-                FavouriteNumberCount = 14U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 14,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             8
@@ -1101,8 +1101,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of fourteen: 6 × 8 = 48.
-                FavouriteNumberCount = 14U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 14,
+                WinningNumberCount = 6
             },
             48
         },
@@ -1110,8 +1110,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 7 non-winners: 6 × 7 = 42.
-                FavouriteNumberCount = 14U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 14,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             42
@@ -1120,14 +1120,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Fifteen chosen numbers.
-                FavouriteNumberCount = 15U
+                FavouriteNumberCount = 15
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 15U,
+                FavouriteNumberCount = 15,
                 HasSupplementaryNumber = true
             },
             0
@@ -1135,16 +1135,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 15U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 15,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 15U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 15,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -1152,16 +1152,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 15U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 15,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 15U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 15,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -1169,16 +1169,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 15U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 15,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 15U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 15,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -1186,16 +1186,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 15U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 15,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 15U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 15,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -1204,8 +1204,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of fifteen: 15 − 5 = 10.
-                FavouriteNumberCount = 15U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 15,
+                WinningNumberCount = 5
             },
             10
         },
@@ -1213,8 +1213,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 10 − 1 = 9.
-                FavouriteNumberCount = 15U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 15,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             9
@@ -1223,8 +1223,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of fifteen: 6 × 9 = 54.
-                FavouriteNumberCount = 15U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 15,
+                WinningNumberCount = 6
             },
             54
         },
@@ -1232,8 +1232,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 8 non-winners: 6 × 8 = 48.
-                FavouriteNumberCount = 15U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 15,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             48
@@ -1242,14 +1242,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Sixteen chosen numbers.
-                FavouriteNumberCount = 16U
+                FavouriteNumberCount = 16
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 16U,
+                FavouriteNumberCount = 16,
                 HasSupplementaryNumber = true
             },
             0
@@ -1257,16 +1257,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 16U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 16,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 16U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 16,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -1274,16 +1274,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 16U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 16,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 16U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 16,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -1291,16 +1291,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 16U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 16,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 16U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 16,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -1308,16 +1308,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 16U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 16,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 16U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 16,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -1326,8 +1326,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of sixteen: 16 − 5 = 11.
-                FavouriteNumberCount = 16U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 16,
+                WinningNumberCount = 5
             },
             11
         },
@@ -1335,8 +1335,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 11 − 1 = 10.
-                FavouriteNumberCount = 16U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 16,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             10
@@ -1345,8 +1345,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of sixteen: 6 × 10 = 60.
-                FavouriteNumberCount = 16U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 16,
+                WinningNumberCount = 6
             },
             60
         },
@@ -1354,8 +1354,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 9 non-winners: 6 × 9 = 54.
-                FavouriteNumberCount = 16U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 16,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             54
@@ -1364,14 +1364,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Seventeen chosen numbers.
-                FavouriteNumberCount = 17U
+                FavouriteNumberCount = 17
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 17U,
+                FavouriteNumberCount = 17,
                 HasSupplementaryNumber = true
             },
             0
@@ -1379,16 +1379,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 17U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 17,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 17U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 17,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -1396,16 +1396,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 17U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 17,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 17U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 17,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -1413,16 +1413,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 17U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 17,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 17U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 17,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -1430,16 +1430,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 17U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 17,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 17U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 17,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -1448,8 +1448,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of seventeen: 17 − 5 = 12.
-                FavouriteNumberCount = 17U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 17,
+                WinningNumberCount = 5
             },
             12
         },
@@ -1457,8 +1457,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 12 − 1 = 11.
-                FavouriteNumberCount = 17U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 17,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             11
@@ -1467,8 +1467,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of seventeen: 6 × 11 = 66.
-                FavouriteNumberCount = 17U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 17,
+                WinningNumberCount = 6
             },
             66
         },
@@ -1476,8 +1476,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 10 non-winners: 6 × 10 = 60.
-                FavouriteNumberCount = 17U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 17,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             60
@@ -1486,14 +1486,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Eighteen chosen numbers.
-                FavouriteNumberCount = 18U
+                FavouriteNumberCount = 18
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 18U,
+                FavouriteNumberCount = 18,
                 HasSupplementaryNumber = true
             },
             0
@@ -1501,16 +1501,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 18U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 18,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 18U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 18,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -1518,16 +1518,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 18U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 18,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 18U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 18,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -1535,16 +1535,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 18U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 18,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 18U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 18,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -1552,16 +1552,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 18U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 18,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 18U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 18,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -1570,8 +1570,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of eighteen: 18 − 5 = 13.
-                FavouriteNumberCount = 18U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 18,
+                WinningNumberCount = 5
             },
             13
         },
@@ -1579,8 +1579,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 13 − 1 = 12.
-                FavouriteNumberCount = 18U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 18,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             12
@@ -1589,8 +1589,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of eighteen: 6 × 12 = 72.
-                FavouriteNumberCount = 18U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 18,
+                WinningNumberCount = 6
             },
             72
         },
@@ -1598,8 +1598,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 11 non-winners: 6 × 11 = 66.
-                FavouriteNumberCount = 18U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 18,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             66
@@ -1608,14 +1608,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Nineteen chosen numbers.
-                FavouriteNumberCount = 19U
+                FavouriteNumberCount = 19
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 19U,
+                FavouriteNumberCount = 19,
                 HasSupplementaryNumber = true
             },
             0
@@ -1623,16 +1623,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 19U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 19,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 19U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 19,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -1640,16 +1640,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 19U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 19,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 19U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 19,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -1657,16 +1657,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 19U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 19,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 19U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 19,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -1674,16 +1674,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 19U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 19,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 19U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 19,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -1692,8 +1692,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of nineteen: 19 − 5 = 14.
-                FavouriteNumberCount = 19U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 19,
+                WinningNumberCount = 5
             },
             14
         },
@@ -1701,8 +1701,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 14 − 1 = 13.
-                FavouriteNumberCount = 19U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 19,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             13
@@ -1711,8 +1711,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of nineteen: 6 × 13 = 78.
-                FavouriteNumberCount = 19U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 19,
+                WinningNumberCount = 6
             },
             78
         },
@@ -1720,8 +1720,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 12 non-winners: 6 × 12 = 72.
-                FavouriteNumberCount = 19U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 19,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             72
@@ -1730,14 +1730,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Twenty chosen numbers.
-                FavouriteNumberCount = 20U
+                FavouriteNumberCount = 20
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 20U,
+                FavouriteNumberCount = 20,
                 HasSupplementaryNumber = true
             },
             0
@@ -1745,16 +1745,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 20U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 20,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 20U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 20,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -1762,16 +1762,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 20U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 20,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 20U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 20,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -1779,16 +1779,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 20U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 20,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 20U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 20,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -1796,16 +1796,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 20U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 20,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 20U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 20,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -1814,8 +1814,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of twenty: 20 − 5 = 15.
-                FavouriteNumberCount = 20U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 20,
+                WinningNumberCount = 5
             },
             15
         },
@@ -1823,8 +1823,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 15 − 1 = 14.
-                FavouriteNumberCount = 20U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 20,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             14
@@ -1833,8 +1833,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of twenty: 6 × 14 = 84.
-                FavouriteNumberCount = 20U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 20,
+                WinningNumberCount = 6
             },
             84
         },
@@ -1842,8 +1842,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 13 non-winners: 6 × 13 = 78.
-                FavouriteNumberCount = 20U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 20,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             78
@@ -1852,14 +1852,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Twenty-one chosen numbers.
-                FavouriteNumberCount = 21U
+                FavouriteNumberCount = 21
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 21U,
+                FavouriteNumberCount = 21,
                 HasSupplementaryNumber = true
             },
             0
@@ -1867,16 +1867,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 21U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 21,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 21U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 21,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -1884,16 +1884,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 21U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 21,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 21U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 21,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -1901,16 +1901,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 21U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 21,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 21U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 21,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -1918,16 +1918,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 21U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 21,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 21U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 21,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -1936,8 +1936,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of twenty-one: 21 − 5 = 16.
-                FavouriteNumberCount = 21U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 21,
+                WinningNumberCount = 5
             },
             16
         },
@@ -1945,8 +1945,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 16 − 1 = 15.
-                FavouriteNumberCount = 21U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 21,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             15
@@ -1955,8 +1955,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of twenty-one: 6 × 15 = 90.
-                FavouriteNumberCount = 21U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 21,
+                WinningNumberCount = 6
             },
             90
         },
@@ -1964,8 +1964,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 14 non-winners: 6 × 14 = 84.
-                FavouriteNumberCount = 21U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 21,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             84
@@ -1974,14 +1974,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Twenty-two chosen numbers.
-                FavouriteNumberCount = 22U
+                FavouriteNumberCount = 22
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 22U,
+                FavouriteNumberCount = 22,
                 HasSupplementaryNumber = true
             },
             0
@@ -1989,16 +1989,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 22U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 22,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 22U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 22,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -2006,16 +2006,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 22U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 22,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 22U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 22,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -2023,16 +2023,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 22U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 22,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 22U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 22,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -2040,16 +2040,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 22U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 22,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 22U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 22,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -2058,8 +2058,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of twenty-two: 22 − 5 = 17.
-                FavouriteNumberCount = 22U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 22,
+                WinningNumberCount = 5
             },
             17
         },
@@ -2067,8 +2067,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 17 − 1 = 16.
-                FavouriteNumberCount = 22U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 22,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             16
@@ -2077,8 +2077,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of twenty-two: 6 × 16 = 96.
-                FavouriteNumberCount = 22U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 22,
+                WinningNumberCount = 6
             },
             96
         },
@@ -2086,8 +2086,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 15 non-winners: 6 × 15 = 90.
-                FavouriteNumberCount = 22U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 22,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             90
@@ -2096,14 +2096,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Twenty-three chosen numbers.
-                FavouriteNumberCount = 23U
+                FavouriteNumberCount = 23
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 23U,
+                FavouriteNumberCount = 23,
                 HasSupplementaryNumber = true
             },
             0
@@ -2111,16 +2111,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 23U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 23,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 23U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 23,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -2128,16 +2128,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 23U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 23,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 23U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 23,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -2145,16 +2145,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 23U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 23,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 23U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 23,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -2162,16 +2162,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 23U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 23,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 23U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 23,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -2180,8 +2180,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of twenty-three: 23 − 5 = 18.
-                FavouriteNumberCount = 23U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 23,
+                WinningNumberCount = 5
             },
             18
         },
@@ -2189,8 +2189,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 18 − 1 = 17.
-                FavouriteNumberCount = 23U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 23,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             17
@@ -2199,8 +2199,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of twenty-three: 6 × 17 = 102.
-                FavouriteNumberCount = 23U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 23,
+                WinningNumberCount = 6
             },
             102
         },
@@ -2208,8 +2208,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 16 non-winners: 6 × 16 = 96.
-                FavouriteNumberCount = 23U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 23,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             96
@@ -2218,14 +2218,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Twenty-four chosen numbers.
-                FavouriteNumberCount = 24U
+                FavouriteNumberCount = 24
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 24U,
+                FavouriteNumberCount = 24,
                 HasSupplementaryNumber = true
             },
             0
@@ -2233,16 +2233,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 24U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 24,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 24U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 24,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -2250,16 +2250,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 24U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 24,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 24U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 24,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -2267,16 +2267,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 24U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 24,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 24U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 24,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -2284,16 +2284,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 24U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 24,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 24U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 24,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -2302,8 +2302,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of twenty-four: 24 − 5 = 19.
-                FavouriteNumberCount = 24U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 24,
+                WinningNumberCount = 5
             },
             19
         },
@@ -2311,8 +2311,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 19 − 1 = 18.
-                FavouriteNumberCount = 24U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 24,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             18
@@ -2321,8 +2321,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of twenty-four: 6 × 18 = 108.
-                FavouriteNumberCount = 24U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 24,
+                WinningNumberCount = 6
             },
             108
         },
@@ -2330,8 +2330,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 17 non-winners: 6 × 17 = 102.
-                FavouriteNumberCount = 24U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 24,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             102
@@ -2340,14 +2340,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Twenty-five chosen numbers.
-                FavouriteNumberCount = 25U
+                FavouriteNumberCount = 25
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 25U,
+                FavouriteNumberCount = 25,
                 HasSupplementaryNumber = true
             },
             0
@@ -2355,16 +2355,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 25U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 25,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 25U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 25,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -2372,16 +2372,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 25U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 25,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 25U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 25,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -2389,16 +2389,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 25U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 25,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 25U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 25,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -2406,16 +2406,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 25U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 25,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 25U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 25,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -2424,8 +2424,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of twenty-five: 25 − 5 = 20.
-                FavouriteNumberCount = 25U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 25,
+                WinningNumberCount = 5
             },
             20
         },
@@ -2433,8 +2433,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 20 − 1 = 19.
-                FavouriteNumberCount = 25U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 25,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             19
@@ -2443,8 +2443,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of twenty-five: 6 × 19 = 114.
-                FavouriteNumberCount = 25U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 25,
+                WinningNumberCount = 6
             },
             114
         },
@@ -2452,8 +2452,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 18 non-winners: 6 × 18 = 108.
-                FavouriteNumberCount = 25U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 25,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             108
@@ -2462,14 +2462,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Twenty-six chosen numbers.
-                FavouriteNumberCount = 26U
+                FavouriteNumberCount = 26
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 26U,
+                FavouriteNumberCount = 26,
                 HasSupplementaryNumber = true
             },
             0
@@ -2477,16 +2477,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 26U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 26,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 26U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 26,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -2494,16 +2494,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 26U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 26,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 26U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 26,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -2511,16 +2511,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 26U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 26,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 26U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 26,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -2528,16 +2528,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 26U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 26,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 26U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 26,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -2546,8 +2546,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of twenty-six: 26 − 5 = 21.
-                FavouriteNumberCount = 26U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 26,
+                WinningNumberCount = 5
             },
             21
         },
@@ -2555,8 +2555,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 21 − 1 = 20.
-                FavouriteNumberCount = 26U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 26,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             20
@@ -2565,8 +2565,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of twenty-six: 6 × 20 = 120.
-                FavouriteNumberCount = 26U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 26,
+                WinningNumberCount = 6
             },
             120
         },
@@ -2574,8 +2574,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 19 non-winners: 6 × 19 = 114.
-                FavouriteNumberCount = 26U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 26,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             114
@@ -2584,14 +2584,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Twenty-seven chosen numbers.
-                FavouriteNumberCount = 27U
+                FavouriteNumberCount = 27
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 27U,
+                FavouriteNumberCount = 27,
                 HasSupplementaryNumber = true
             },
             0
@@ -2599,16 +2599,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 27U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 27,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 27U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 27,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -2616,16 +2616,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 27U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 27,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 27U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 27,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -2633,16 +2633,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 27U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 27,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 27U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 27,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -2650,16 +2650,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 27U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 27,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 27U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 27,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -2668,8 +2668,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of twenty-seven: 27 − 5 = 22.
-                FavouriteNumberCount = 27U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 27,
+                WinningNumberCount = 5
             },
             22
         },
@@ -2677,8 +2677,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 22 − 1 = 21.
-                FavouriteNumberCount = 27U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 27,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             21
@@ -2687,8 +2687,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of twenty-seven: 6 × 21 = 126.
-                FavouriteNumberCount = 27U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 27,
+                WinningNumberCount = 6
             },
             126
         },
@@ -2696,8 +2696,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 20 non-winners: 6 × 20 = 120.
-                FavouriteNumberCount = 27U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 27,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             120
@@ -2706,14 +2706,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Twenty-eight chosen numbers.
-                FavouriteNumberCount = 28U
+                FavouriteNumberCount = 28
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 28U,
+                FavouriteNumberCount = 28,
                 HasSupplementaryNumber = true
             },
             0
@@ -2721,16 +2721,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 28U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 28,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 28U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 28,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -2738,16 +2738,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 28U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 28,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 28U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 28,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -2755,16 +2755,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 28U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 28,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 28U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 28,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -2772,16 +2772,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 28U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 28,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 28U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 28,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -2790,8 +2790,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of twenty-eight: 28 − 5 = 23.
-                FavouriteNumberCount = 28U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 28,
+                WinningNumberCount = 5
             },
             23
         },
@@ -2799,8 +2799,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 23 − 1 = 22.
-                FavouriteNumberCount = 28U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 28,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             22
@@ -2809,8 +2809,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of twenty-eight: 6 × 22 = 132.
-                FavouriteNumberCount = 28U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 28,
+                WinningNumberCount = 6
             },
             132
         },
@@ -2818,8 +2818,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 21 non-winners: 6 × 21 = 126.
-                FavouriteNumberCount = 28U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 28,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             126
@@ -2828,14 +2828,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Twenty-nine chosen numbers.
-                FavouriteNumberCount = 29U
+                FavouriteNumberCount = 29
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 29U,
+                FavouriteNumberCount = 29,
                 HasSupplementaryNumber = true
             },
             0
@@ -2843,16 +2843,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 29U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 29,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 29U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 29,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -2860,16 +2860,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 29U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 29,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 29U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 29,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -2877,16 +2877,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 29U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 29,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 29U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 29,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -2894,16 +2894,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 29U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 29,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 29U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 29,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -2912,8 +2912,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of twenty-nine: 29 − 5 = 24.
-                FavouriteNumberCount = 29U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 29,
+                WinningNumberCount = 5
             },
             24
         },
@@ -2921,8 +2921,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 24 − 1 = 23.
-                FavouriteNumberCount = 29U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 29,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             23
@@ -2931,8 +2931,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of twenty-nine: 6 × 23 = 138.
-                FavouriteNumberCount = 29U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 29,
+                WinningNumberCount = 6
             },
             138
         },
@@ -2940,8 +2940,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 22 non-winners: 6 × 22 = 132.
-                FavouriteNumberCount = 29U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 29,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             132
@@ -2950,14 +2950,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Thirty chosen numbers.
-                FavouriteNumberCount = 30U
+                FavouriteNumberCount = 30
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 30U,
+                FavouriteNumberCount = 30,
                 HasSupplementaryNumber = true
             },
             0
@@ -2965,16 +2965,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 30U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 30,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 30U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 30,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -2982,16 +2982,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 30U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 30,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 30U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 30,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -2999,16 +2999,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 30U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 30,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 30U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 30,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -3016,16 +3016,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 30U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 30,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 30U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 30,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -3034,8 +3034,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of thirty: 30 − 5 = 25.
-                FavouriteNumberCount = 30U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 30,
+                WinningNumberCount = 5
             },
             25
         },
@@ -3043,8 +3043,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 25 − 1 = 24.
-                FavouriteNumberCount = 30U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 30,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             24
@@ -3053,8 +3053,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of thirty: 6 × 24 = 144.
-                FavouriteNumberCount = 30U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 30,
+                WinningNumberCount = 6
             },
             144
         },
@@ -3062,8 +3062,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 23 non-winners: 6 × 23 = 138.
-                FavouriteNumberCount = 30U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 30,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             138
@@ -3072,14 +3072,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Thirty-one chosen numbers.
-                FavouriteNumberCount = 31U
+                FavouriteNumberCount = 31
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 31U,
+                FavouriteNumberCount = 31,
                 HasSupplementaryNumber = true
             },
             0
@@ -3087,16 +3087,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 31U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 31,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 31U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 31,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -3104,16 +3104,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 31U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 31,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 31U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 31,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -3121,16 +3121,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 31U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 31,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 31U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 31,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -3138,16 +3138,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 31U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 31,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 31U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 31,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -3156,8 +3156,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of thirty-one: 31 − 5 = 26.
-                FavouriteNumberCount = 31U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 31,
+                WinningNumberCount = 5
             },
             26
         },
@@ -3165,8 +3165,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 26 − 1 = 25.
-                FavouriteNumberCount = 31U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 31,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             25
@@ -3175,8 +3175,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of thirty-one: 6 × 25 = 150.
-                FavouriteNumberCount = 31U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 31,
+                WinningNumberCount = 6
             },
             150
         },
@@ -3184,8 +3184,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 24 non-winners: 6 × 24 = 144.
-                FavouriteNumberCount = 31U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 31,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             144
@@ -3194,14 +3194,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Thirty-two chosen numbers.
-                FavouriteNumberCount = 32U
+                FavouriteNumberCount = 32
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 32U,
+                FavouriteNumberCount = 32,
                 HasSupplementaryNumber = true
             },
             0
@@ -3209,16 +3209,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 32U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 32,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 32U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 32,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -3226,16 +3226,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 32U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 32,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 32U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 32,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -3243,16 +3243,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 32U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 32,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 32U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 32,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -3260,16 +3260,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 32U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 32,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 32U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 32,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -3278,8 +3278,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of thirty-two: 32 − 5 = 27.
-                FavouriteNumberCount = 32U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 32,
+                WinningNumberCount = 5
             },
             27
         },
@@ -3287,8 +3287,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 27 − 1 = 26.
-                FavouriteNumberCount = 32U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 32,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             26
@@ -3297,8 +3297,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of thirty-two: 6 × 26 = 156.
-                FavouriteNumberCount = 32U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 32,
+                WinningNumberCount = 6
             },
             156
         },
@@ -3306,8 +3306,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 25 non-winners: 6 × 25 = 150.
-                FavouriteNumberCount = 32U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 32,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             150
@@ -3316,14 +3316,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Thirty-three chosen numbers.
-                FavouriteNumberCount = 33U
+                FavouriteNumberCount = 33
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 33U,
+                FavouriteNumberCount = 33,
                 HasSupplementaryNumber = true
             },
             0
@@ -3331,16 +3331,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 33U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 33,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 33U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 33,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -3348,16 +3348,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 33U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 33,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 33U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 33,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -3365,16 +3365,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 33U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 33,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 33U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 33,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -3382,16 +3382,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 33U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 33,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 33U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 33,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -3400,8 +3400,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of thirty-three: 33 − 5 = 28.
-                FavouriteNumberCount = 33U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 33,
+                WinningNumberCount = 5
             },
             28
         },
@@ -3409,8 +3409,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 28 − 1 = 27.
-                FavouriteNumberCount = 33U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 33,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             27
@@ -3419,8 +3419,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of thirty-three: 6 × 27 = 162.
-                FavouriteNumberCount = 33U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 33,
+                WinningNumberCount = 6
             },
             162
         },
@@ -3428,8 +3428,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 26 non-winners: 6 × 26 = 156.
-                FavouriteNumberCount = 33U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 33,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             156
@@ -3438,14 +3438,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Thirty-four chosen numbers.
-                FavouriteNumberCount = 34U
+                FavouriteNumberCount = 34
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 34U,
+                FavouriteNumberCount = 34,
                 HasSupplementaryNumber = true
             },
             0
@@ -3453,16 +3453,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 34U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 34,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 34U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 34,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -3470,16 +3470,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 34U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 34,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 34U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 34,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -3487,16 +3487,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 34U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 34,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 34U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 34,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -3504,16 +3504,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 34U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 34,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 34U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 34,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -3522,8 +3522,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of thirty-four: 34 − 5 = 29.
-                FavouriteNumberCount = 34U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 34,
+                WinningNumberCount = 5
             },
             29
         },
@@ -3531,8 +3531,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 29 − 1 = 28.
-                FavouriteNumberCount = 34U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 34,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             28
@@ -3541,8 +3541,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of thirty-four: 6 × 28 = 168.
-                FavouriteNumberCount = 34U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 34,
+                WinningNumberCount = 6
             },
             168
         },
@@ -3550,8 +3550,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 27 non-winners: 6 × 27 = 162.
-                FavouriteNumberCount = 34U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 34,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             162
@@ -3560,14 +3560,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Thirty-five chosen numbers.
-                FavouriteNumberCount = 35U
+                FavouriteNumberCount = 35
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 35U,
+                FavouriteNumberCount = 35,
                 HasSupplementaryNumber = true
             },
             0
@@ -3575,16 +3575,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 35U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 35,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 35U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 35,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -3592,16 +3592,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 35U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 35,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 35U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 35,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -3609,16 +3609,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 35U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 35,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 35U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 35,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -3626,16 +3626,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 35U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 35,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 35U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 35,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -3644,8 +3644,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of thirty-five: 35 − 5 = 30.
-                FavouriteNumberCount = 35U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 35,
+                WinningNumberCount = 5
             },
             30
         },
@@ -3653,8 +3653,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 30 − 1 = 29.
-                FavouriteNumberCount = 35U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 35,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             29
@@ -3663,8 +3663,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of thirty-five: 6 × 29 = 174.
-                FavouriteNumberCount = 35U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 35,
+                WinningNumberCount = 6
             },
             174
         },
@@ -3672,8 +3672,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 28 non-winners: 6 × 28 = 168.
-                FavouriteNumberCount = 35U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 35,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             168
@@ -3682,14 +3682,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Thirty-six chosen numbers.
-                FavouriteNumberCount = 36U
+                FavouriteNumberCount = 36
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 36U,
+                FavouriteNumberCount = 36,
                 HasSupplementaryNumber = true
             },
             0
@@ -3697,16 +3697,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 36U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 36,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 36U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 36,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -3714,16 +3714,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 36U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 36,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 36U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 36,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -3731,16 +3731,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 36U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 36,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 36U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 36,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -3748,16 +3748,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 36U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 36,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 36U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 36,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -3766,8 +3766,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of thirty-six: 36 − 5 = 31.
-                FavouriteNumberCount = 36U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 36,
+                WinningNumberCount = 5
             },
             31
         },
@@ -3775,8 +3775,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 31 − 1 = 30.
-                FavouriteNumberCount = 36U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 36,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             30
@@ -3785,8 +3785,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of thirty-six: 6 × 30 = 180.
-                FavouriteNumberCount = 36U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 36,
+                WinningNumberCount = 6
             },
             180
         },
@@ -3794,8 +3794,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 29 non-winners: 6 × 29 = 174.
-                FavouriteNumberCount = 36U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 36,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             174
@@ -3804,14 +3804,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Thirty-seven chosen numbers.
-                FavouriteNumberCount = 37U
+                FavouriteNumberCount = 37
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 37U,
+                FavouriteNumberCount = 37,
                 HasSupplementaryNumber = true
             },
             0
@@ -3819,16 +3819,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 37U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 37,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 37U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 37,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -3836,16 +3836,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 37U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 37,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 37U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 37,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -3853,16 +3853,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 37U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 37,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 37U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 37,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -3870,16 +3870,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 37U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 37,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 37U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 37,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -3888,8 +3888,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of thirty-seven: 37 − 5 = 32.
-                FavouriteNumberCount = 37U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 37,
+                WinningNumberCount = 5
             },
             32
         },
@@ -3897,8 +3897,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 32 − 1 = 31.
-                FavouriteNumberCount = 37U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 37,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             31
@@ -3907,8 +3907,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of thirty-seven: 6 × 31 = 186.
-                FavouriteNumberCount = 37U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 37,
+                WinningNumberCount = 6
             },
             186
         },
@@ -3916,8 +3916,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 30 non-winners: 6 × 30 = 180.
-                FavouriteNumberCount = 37U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 37,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             180
@@ -3926,14 +3926,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Thirty-eight chosen numbers.
-                FavouriteNumberCount = 38U
+                FavouriteNumberCount = 38
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 38U,
+                FavouriteNumberCount = 38,
                 HasSupplementaryNumber = true
             },
             0
@@ -3941,16 +3941,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 38U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 38,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 38U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 38,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -3958,16 +3958,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 38U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 38,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 38U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 38,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -3975,16 +3975,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 38U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 38,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 38U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 38,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -3992,16 +3992,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 38U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 38,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 38U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 38,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -4010,8 +4010,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of thirty-eight: 38 − 5 = 33.
-                FavouriteNumberCount = 38U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 38,
+                WinningNumberCount = 5
             },
             33
         },
@@ -4019,8 +4019,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 33 − 1 = 32.
-                FavouriteNumberCount = 38U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 38,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             32
@@ -4029,8 +4029,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of thirty-eight: 6 × 32 = 192.
-                FavouriteNumberCount = 38U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 38,
+                WinningNumberCount = 6
             },
             192
         },
@@ -4038,8 +4038,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 31 non-winners: 6 × 31 = 186.
-                FavouriteNumberCount = 38U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 38,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             186
@@ -4048,14 +4048,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Thirty-nine chosen numbers.
-                FavouriteNumberCount = 39U
+                FavouriteNumberCount = 39
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 39U,
+                FavouriteNumberCount = 39,
                 HasSupplementaryNumber = true
             },
             0
@@ -4063,16 +4063,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 39U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 39,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 39U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 39,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -4080,16 +4080,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 39U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 39,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 39U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 39,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -4097,16 +4097,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 39U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 39,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 39U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 39,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -4114,16 +4114,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 39U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 39,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 39U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 39,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -4132,8 +4132,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of thirty-nine: 39 − 5 = 34.
-                FavouriteNumberCount = 39U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 39,
+                WinningNumberCount = 5
             },
             34
         },
@@ -4141,8 +4141,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 34 − 1 = 33.
-                FavouriteNumberCount = 39U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 39,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             33
@@ -4151,8 +4151,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of thirty-nine: 6 × 33 = 198.
-                FavouriteNumberCount = 39U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 39,
+                WinningNumberCount = 6
             },
             198
         },
@@ -4160,8 +4160,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 32 non-winners: 6 × 32 = 192.
-                FavouriteNumberCount = 39U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 39,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             192
@@ -4170,14 +4170,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Forty chosen numbers.
-                FavouriteNumberCount = 40U
+                FavouriteNumberCount = 40
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 40U,
+                FavouriteNumberCount = 40,
                 HasSupplementaryNumber = true
             },
             0
@@ -4185,16 +4185,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 40U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 40,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 40U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 40,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -4202,16 +4202,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 40U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 40,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 40U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 40,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -4219,16 +4219,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 40U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 40,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 40U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 40,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -4236,16 +4236,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 40U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 40,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 40U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 40,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -4254,8 +4254,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of forty: 40 − 5 = 35.
-                FavouriteNumberCount = 40U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 40,
+                WinningNumberCount = 5
             },
             35
         },
@@ -4263,8 +4263,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 35 − 1 = 34.
-                FavouriteNumberCount = 40U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 40,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             34
@@ -4273,8 +4273,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of forty: 6 × 34 = 204.
-                FavouriteNumberCount = 40U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 40,
+                WinningNumberCount = 6
             },
             204
         },
@@ -4282,8 +4282,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 33 non-winners: 6 × 33 = 198.
-                FavouriteNumberCount = 40U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 40,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             198
@@ -4292,14 +4292,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Forty-one chosen numbers.
-                FavouriteNumberCount = 41U
+                FavouriteNumberCount = 41
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 41U,
+                FavouriteNumberCount = 41,
                 HasSupplementaryNumber = true
             },
             0
@@ -4307,16 +4307,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 41U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 41,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 41U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 41,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -4324,16 +4324,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 41U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 41,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 41U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 41,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -4341,16 +4341,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 41U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 41,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 41U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 41,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -4358,16 +4358,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 41U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 41,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 41U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 41,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -4376,8 +4376,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of forty-one: 41 − 5 = 36.
-                FavouriteNumberCount = 41U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 41,
+                WinningNumberCount = 5
             },
             36
         },
@@ -4385,8 +4385,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 36 − 1 = 35.
-                FavouriteNumberCount = 41U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 41,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             35
@@ -4395,8 +4395,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of forty-one: 6 × 35 = 210.
-                FavouriteNumberCount = 41U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 41,
+                WinningNumberCount = 6
             },
             210
         },
@@ -4404,8 +4404,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 34 non-winners: 6 × 34 = 204.
-                FavouriteNumberCount = 41U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 41,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             204
@@ -4414,14 +4414,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Forty-two chosen numbers.
-                FavouriteNumberCount = 42U
+                FavouriteNumberCount = 42
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 42U,
+                FavouriteNumberCount = 42,
                 HasSupplementaryNumber = true
             },
             0
@@ -4429,16 +4429,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 42U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 42,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 42U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 42,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -4446,16 +4446,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 42U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 42,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 42U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 42,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -4463,16 +4463,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 42U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 42,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 42U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 42,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -4480,16 +4480,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 42U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 42,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 42U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 42,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -4498,8 +4498,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of forty-two: 42 − 5 = 37.
-                FavouriteNumberCount = 42U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 42,
+                WinningNumberCount = 5
             },
             37
         },
@@ -4507,8 +4507,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 37 − 1 = 36.
-                FavouriteNumberCount = 42U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 42,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             36
@@ -4517,8 +4517,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of forty-two: 6 × 36 = 216.
-                FavouriteNumberCount = 42U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 42,
+                WinningNumberCount = 6
             },
             216
         },
@@ -4526,8 +4526,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 35 non-winners: 6 × 35 = 210.
-                FavouriteNumberCount = 42U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 42,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             210
@@ -4536,14 +4536,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Forty-three chosen numbers.
-                FavouriteNumberCount = 43U
+                FavouriteNumberCount = 43
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 43U,
+                FavouriteNumberCount = 43,
                 HasSupplementaryNumber = true
             },
             0
@@ -4551,16 +4551,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 43U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 43,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 43U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 43,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -4568,16 +4568,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 43U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 43,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 43U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 43,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -4585,16 +4585,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 43U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 43,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 43U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 43,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -4602,16 +4602,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 43U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 43,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 43U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 43,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -4620,8 +4620,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of forty-three: 43 − 5 = 38.
-                FavouriteNumberCount = 43U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 43,
+                WinningNumberCount = 5
             },
             38
         },
@@ -4629,8 +4629,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 38 − 1 = 37.
-                FavouriteNumberCount = 43U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 43,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             37
@@ -4639,8 +4639,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of forty-three: 6 × 37 = 222.
-                FavouriteNumberCount = 43U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 43,
+                WinningNumberCount = 6
             },
             222
         },
@@ -4648,8 +4648,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 36 non-winners: 6 × 36 = 216.
-                FavouriteNumberCount = 43U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 43,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             216
@@ -4658,14 +4658,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Forty-four chosen numbers.
-                FavouriteNumberCount = 44U
+                FavouriteNumberCount = 44
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 44U,
+                FavouriteNumberCount = 44,
                 HasSupplementaryNumber = true
             },
             0
@@ -4673,16 +4673,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 44U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 44,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 44U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 44,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -4690,16 +4690,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 44U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 44,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 44U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 44,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -4707,16 +4707,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 44U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 44,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 44U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 44,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -4724,16 +4724,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 44U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 44,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 44U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 44,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -4742,8 +4742,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of forty-four: 44 − 5 = 39.
-                FavouriteNumberCount = 44U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 44,
+                WinningNumberCount = 5
             },
             39
         },
@@ -4751,8 +4751,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 39 − 1 = 38.
-                FavouriteNumberCount = 44U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 44,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             38
@@ -4761,8 +4761,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of forty-four: 6 × 38 = 228.
-                FavouriteNumberCount = 44U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 44,
+                WinningNumberCount = 6
             },
             228
         },
@@ -4770,8 +4770,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 37 non-winners: 6 × 37 = 222.
-                FavouriteNumberCount = 44U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 44,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             222
@@ -4780,14 +4780,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Forty-five chosen numbers.
-                FavouriteNumberCount = 45U
+                FavouriteNumberCount = 45
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 45U,
+                FavouriteNumberCount = 45,
                 HasSupplementaryNumber = true
             },
             0
@@ -4795,16 +4795,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 45U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 45,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 45U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 45,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -4812,16 +4812,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 45U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 45,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 45U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 45,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -4829,16 +4829,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 45U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 45,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 45U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 45,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -4846,16 +4846,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 45U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 45,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 45U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 45,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -4864,8 +4864,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of forty-five: 45 − 5 = 40.
-                FavouriteNumberCount = 45U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 45,
+                WinningNumberCount = 5
             },
             40
         },
@@ -4873,8 +4873,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 40 − 1 = 39.
-                FavouriteNumberCount = 45U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 45,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             39
@@ -4883,8 +4883,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of forty-five: 6 × 39 = 234.
-                FavouriteNumberCount = 45U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 45,
+                WinningNumberCount = 6
             },
             234
         },
@@ -4892,8 +4892,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 38 non-winners: 6 × 38 = 228.
-                FavouriteNumberCount = 45U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 45,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             228
@@ -4902,14 +4902,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Forty-six chosen numbers.
-                FavouriteNumberCount = 46U
+                FavouriteNumberCount = 46
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 46U,
+                FavouriteNumberCount = 46,
                 HasSupplementaryNumber = true
             },
             0
@@ -4917,16 +4917,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 46U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 46,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 46U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 46,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -4934,16 +4934,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 46U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 46,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 46U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 46,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -4951,16 +4951,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 46U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 46,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 46U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 46,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -4968,16 +4968,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 46U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 46,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 46U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 46,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -4986,8 +4986,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of forty-six: 46 − 5 = 41.
-                FavouriteNumberCount = 46U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 46,
+                WinningNumberCount = 5
             },
             41
         },
@@ -4995,8 +4995,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 41 − 1 = 40.
-                FavouriteNumberCount = 46U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 46,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             40
@@ -5005,8 +5005,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of forty-six: 6 × 40 = 240.
-                FavouriteNumberCount = 46U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 46,
+                WinningNumberCount = 6
             },
             240
         },
@@ -5014,8 +5014,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 39 non-winners: 6 × 39 = 234.
-                FavouriteNumberCount = 46U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 46,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             234
@@ -5024,14 +5024,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Forty-seven chosen numbers.
-                FavouriteNumberCount = 47U
+                FavouriteNumberCount = 47
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 47U,
+                FavouriteNumberCount = 47,
                 HasSupplementaryNumber = true
             },
             0
@@ -5039,16 +5039,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 47U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 47,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 47U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 47,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -5056,16 +5056,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 47U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 47,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 47U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 47,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -5073,16 +5073,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 47U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 47,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 47U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 47,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -5090,16 +5090,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 47U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 47,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 47U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 47,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -5108,8 +5108,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of forty-seven: 47 − 5 = 42.
-                FavouriteNumberCount = 47U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 47,
+                WinningNumberCount = 5
             },
             42
         },
@@ -5117,8 +5117,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 42 − 1 = 41.
-                FavouriteNumberCount = 47U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 47,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             41
@@ -5127,8 +5127,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of forty-seven: 6 × 41 = 246.
-                FavouriteNumberCount = 47U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 47,
+                WinningNumberCount = 6
             },
             246
         },
@@ -5136,8 +5136,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 40 non-winners: 6 × 40 = 240.
-                FavouriteNumberCount = 47U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 47,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             240
@@ -5146,14 +5146,14 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Forty-eight chosen numbers.
-                FavouriteNumberCount = 48U
+                FavouriteNumberCount = 48
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 48U,
+                FavouriteNumberCount = 48,
                 HasSupplementaryNumber = true
             },
             0
@@ -5161,16 +5161,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 48U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 48,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 48U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 48,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -5178,16 +5178,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 48U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 48,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 48U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 48,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -5195,16 +5195,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 48U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 48,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 48U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 48,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -5212,16 +5212,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 48U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 48,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 48U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 48,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -5230,8 +5230,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of forty-eight: 48 − 5 = 43.
-                FavouriteNumberCount = 48U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 48,
+                WinningNumberCount = 5
             },
             43
         },
@@ -5239,8 +5239,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 43 − 1 = 42.
-                FavouriteNumberCount = 48U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 48,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             42
@@ -5249,8 +5249,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Six matched of forty-eight: 6 × 42 = 252.
-                FavouriteNumberCount = 48U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 48,
+                WinningNumberCount = 6
             },
             252
         },
@@ -5258,8 +5258,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 41 non-winners: 6 × 41 = 246.
-                FavouriteNumberCount = 48U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 48,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             246
@@ -5269,14 +5269,14 @@ partial class RegularThirdPrize
             {
                 // Forty-nine chosen numbers is the largest group in the table. A key with more
                 // chosen numbers is not present and misses on lookup.
-                FavouriteNumberCount = 49U
+                FavouriteNumberCount = 49
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 49U,
+                FavouriteNumberCount = 49,
                 HasSupplementaryNumber = true
             },
             0
@@ -5284,16 +5284,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 49U,
-                WinningNumberCount = 1U
+                FavouriteNumberCount = 49,
+                WinningNumberCount = 1
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 49U,
-                WinningNumberCount = 1U,
+                FavouriteNumberCount = 49,
+                WinningNumberCount = 1,
                 HasSupplementaryNumber = true
             },
             0
@@ -5301,16 +5301,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 49U,
-                WinningNumberCount = 2U
+                FavouriteNumberCount = 49,
+                WinningNumberCount = 2
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 49U,
-                WinningNumberCount = 2U,
+                FavouriteNumberCount = 49,
+                WinningNumberCount = 2,
                 HasSupplementaryNumber = true
             },
             0
@@ -5318,16 +5318,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 49U,
-                WinningNumberCount = 3U
+                FavouriteNumberCount = 49,
+                WinningNumberCount = 3
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 49U,
-                WinningNumberCount = 3U,
+                FavouriteNumberCount = 49,
+                WinningNumberCount = 3,
                 HasSupplementaryNumber = true
             },
             0
@@ -5335,16 +5335,16 @@ partial class RegularThirdPrize
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 49U,
-                WinningNumberCount = 4U
+                FavouriteNumberCount = 49,
+                WinningNumberCount = 4
             },
             0
         },
         {
             new RegularPrizeTicketCountTableKey
             {
-                FavouriteNumberCount = 49U,
-                WinningNumberCount = 4U,
+                FavouriteNumberCount = 49,
+                WinningNumberCount = 4,
                 HasSupplementaryNumber = true
             },
             0
@@ -5353,8 +5353,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Five matched of forty-nine: 49 − 5 = 44.
-                FavouriteNumberCount = 49U,
-                WinningNumberCount = 5U
+                FavouriteNumberCount = 49,
+                WinningNumberCount = 5
             },
             44
         },
@@ -5362,8 +5362,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // Without the supplementary: 44 − 1 = 43.
-                FavouriteNumberCount = 49U,
-                WinningNumberCount = 5U,
+                FavouriteNumberCount = 49,
+                WinningNumberCount = 5,
                 HasSupplementaryNumber = true
             },
             43
@@ -5373,8 +5373,8 @@ partial class RegularThirdPrize
             {
                 // Six matched of forty-nine: 6 × 43 = 258, the largest value in the table, well
                 // within int.
-                FavouriteNumberCount = 49U,
-                WinningNumberCount = 6U
+                FavouriteNumberCount = 49,
+                WinningNumberCount = 6
             },
             258
         },
@@ -5382,8 +5382,8 @@ partial class RegularThirdPrize
             new RegularPrizeTicketCountTableKey
             {
                 // The supplementary leaves 42 non-winners: 6 × 42 = 252.
-                FavouriteNumberCount = 49U,
-                WinningNumberCount = 6U,
+                FavouriteNumberCount = 49,
+                WinningNumberCount = 6,
                 HasSupplementaryNumber = true
             },
             252
