@@ -872,7 +872,7 @@ public class GUIManager : MonoBehaviour
 
     public void WarnDrawReportCost()
     {
-        Animator CostAnimator = DrawReport.transform.Find("Cost").gameObject.GetComponent<Text>().GetComponent<Animator>();
+        Animator CostAnimator = DrawReport.transform.Find("Cost").GetComponent<Animator>();
 
         CostAnimator.SetTrigger("Warn");
     }
